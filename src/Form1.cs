@@ -180,7 +180,7 @@ namespace TaskSimulator
                 if (TDopenFileDialog.ShowDialog() == DialogResult.OK)
                 {
                     filePath = TDopenFileDialog.FileName;
-                    TDopenFileDialog.OpenFile();
+                    TDopenFileDialog.OpenFile().Close();
                     WriteTaskDataToTab(filePath);
                     LoadInterbutton.Enabled = true;
                     // A new task table resets all results, so the later steps stay disabled until
@@ -205,9 +205,9 @@ namespace TaskSimulator
                 OutputDataGridView.Rows.Clear();
                 while ((Line = reader.ReadLine()) != null)
                 {
-                    // Lines starting with '/' are skipped. Every other line must have at least
-                    // seven ';'-separated fields, which go into the first seven columns.
-                    if (Line[0] != '/')
+                    // Empty lines and lines starting with '/' are skipped. Every other line must
+                    // have at least seven ';'-separated fields, which go into the first seven columns.
+                    if (Line.Length > 0 && Line[0] != '/')
                     {
                         değerler = Line.Split(';');
                         OutputDataGridView.Rows.Add(değerler[0], değerler[1], değerler[2], değerler[3], değerler[4], değerler[5], değerler[6]);
@@ -414,10 +414,10 @@ namespace TaskSimulator
             UInt64 MinFreq = 0;
             for (int i = 0; i < OutputDataGridView.Rows.Count - 1; i++)
             {
-                if (OutputDataGridView.Rows[i].Cells[MaxExeTickso.Index].Value != null)
+                if (Convert.ToInt32(OutputDataGridView.Rows[i].Cells[InInter.Index].Value) == (0x01))
                 {
                     // The overall MinFreq is the largest rounded-up per-thread frequency. Only
-                    // rows that received Max Exe Ticks take part.
+                    // rows of threads in the schedule take part.
                     if ((UInt64)(Math.Ceiling((Convert.ToDouble(OutputDataGridView.Rows[i].Cells[MinFre.Index].Value)))) > MinFreq)
                     {
                         MinFreq = (UInt64)(Math.Ceiling(Convert.ToDouble(OutputDataGridView.Rows[i].Cells[MinFre.Index].Value)));
@@ -483,7 +483,7 @@ namespace TaskSimulator
             byte lokal = 0x00;
             for (int i = 0; i < OutputDataGridView.Rows.Count - 1; i++)
             {
-                if (OutputDataGridView.Rows[i].Cells[MaxExeTickso.Index].Value != null)
+                if (Convert.ToInt32(OutputDataGridView.Rows[i].Cells[InInter.Index].Value) == (0x01))
                 {
                     local = SimPeriod * Convert.ToUInt32(OutputDataGridView.Rows[i].Cells[MaxExeTickso.Index].Value.ToString());
                     // Ticks times the period in ps, divided by 1000, gives ns. For example, 19
@@ -496,7 +496,7 @@ namespace TaskSimulator
             }
             for (int i = 0; i < OutputDataGridView.Rows.Count - 1; i++)
             {
-                if (OutputDataGridView.Rows[i].Cells[MaxExeTickso.Index].Value != null)
+                if (Convert.ToInt32(OutputDataGridView.Rows[i].Cells[InInter.Index].Value) == (0x01))
                 {
                     // A negative value means the max execution time exceeds the deadline Di. Such
                     // rows are counted below.
@@ -506,7 +506,7 @@ namespace TaskSimulator
             }
             for (int i = 0; i < OutputDataGridView.Rows.Count - 1; i++)
             {
-                if (OutputDataGridView.Rows[i].Cells[MaxExeTickso.Index].Value != null)
+                if (Convert.ToInt32(OutputDataGridView.Rows[i].Cells[InInter.Index].Value) == (0x01))
                 {
                     // The deadline slack is expressed as a percentage of Di, and the spread as a
                     // percentage of the max execution time.
@@ -516,7 +516,7 @@ namespace TaskSimulator
             }
             for (int i = 0; i < OutputDataGridView.Rows.Count - 1; i++)
             {
-            if (OutputDataGridView.Rows[i].Cells[MaxExeTickso.Index].Value != null)
+            if (Convert.ToInt32(OutputDataGridView.Rows[i].Cells[InInter.Index].Value) == (0x01))
                 {
                     // TF is Ci per µs of execution time: Ci*1000 divided by the time in ns. For
                     // example, Ci=40 over 95 ns gives about 421.
@@ -531,7 +531,7 @@ namespace TaskSimulator
 
             for (int i = 0; i < OutputDataGridView.Rows.Count - 1; i++)
             {
-                if (OutputDataGridView.Rows[i].Cells[MaxExeTickso.Index].Value != null)
+                if (Convert.ToInt32(OutputDataGridView.Rows[i].Cells[InInter.Index].Value) == (0x01))
                 {
                     if (Convert.ToInt32(OutputDataGridView.Rows[i].Cells[DeadDiffTime.Index].Value) < (0x00))
                     {
@@ -593,9 +593,8 @@ namespace TaskSimulator
             }
             for (int i = 0; i < OutputDataGridView.Rows.Count - 1; i++)
             {
-                // The largest per-thread need becomes the window count. Rows without a MinWLs
-                // value convert to 0.
-                if (Convert.ToUInt32(OutputDataGridView.Rows[i].Cells[MinWLs.Index].Value) > max)
+                // The largest need of the threads in the schedule becomes the window count.
+                if (Convert.ToString(OutputDataGridView.Rows[i].Cells[InInter.Index].Value) == ("1") && Convert.ToUInt32(OutputDataGridView.Rows[i].Cells[MinWLs.Index].Value) > max)
                 {
                     max = Convert.ToUInt32(OutputDataGridView.Rows[i].Cells[MinWLs.Index].Value);
                 }

@@ -6,7 +6,8 @@ using Xunit;
 namespace TaskSimulator.Tests
 {
     // Starts the built TaskSimulator.exe under mono with the data files beside this test.
-    // Expected values, worked by hand from tasks.td.txt and sched.il.txt (5 slots: 1,2,0,1,1):
+    // Expected values, worked by hand from tasks.td.txt (its last line blank) and sched.il.txt
+    // (5 slots: 1,2,0,1,1):
     // Mdur window 2 gives thread 1 MaxI 2+1*2=4, MinI 3, and thread 2 MaxI=MinI=1+2*1=3.
     // Thread 1 occurs 3 times a pass, so 4/3*2+1=3 WLs; thread 2 once, so 3/1*2+1=7 WLs.
     // Over 7 passes: 35 ticks, 7 bubbles. Thread 1 ticks 1,4,5,6,9,...: span of 4 is 5,

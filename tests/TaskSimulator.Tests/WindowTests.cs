@@ -65,6 +65,18 @@ namespace TaskSimulator.Tests
                 Assert.Equal("22", cell(0, "DeadDiffTime"));
                 Assert.Equal("No Deadlines Errors", form.Controls["DeadLineErr"].Text);
 
+                // A new schedule without thread 2 (1,1,0): its stale row must not raise the
+                // window count (7), MinFreq (1188) or the verdict. Thread 1: Tio 4, 4/2*2+1=5 WLs,
+                // 11 ticks, 11/32*1000=343.75; at 344 MHz 11*2906/1000=31 ns of its 32.
+                form.Controls["InterlavingPath"].Text = Path.Combine(dir, "thread1.il.txt");
+                button("CalnstButton").PerformClick();
+                button("CalWLButton").PerformClick();
+                Assert.Equal("5", form.Controls["SLtextBox"].Text);
+                button("CalcExebutton").PerformClick();
+                Assert.Equal("344", form.Controls["MinFreq"].Text);
+                button("CalExeTimebutton").PerformClick();
+                Assert.Equal("No Deadlines Errors", form.Controls["DeadLineErr"].Text);
+
                 button("ClearTabButton").PerformClick();
                 Assert.True(grid.Rows.Cast<DataGridViewRow>().All(row => row.IsNewRow));
                 Assert.False(button("LoadInterbutton").Enabled);
