@@ -411,23 +411,23 @@ namespace TaskSimulator
                 }
             }
             //Calculate MinFreq
-            UInt64 MinFreq = 0;
+            UInt64 MinimalFreq = 0;
             for (int i = 0; i < OutputDataGridView.Rows.Count - 1; i++)
             {
                 if (Convert.ToInt32(OutputDataGridView.Rows[i].Cells[InInter.Index].Value) == (0x01))
                 {
                     // The overall MinFreq is the largest rounded-up per-thread frequency. Only
                     // rows of threads in the schedule take part.
-                    if ((UInt64)(Math.Ceiling((Convert.ToDouble(OutputDataGridView.Rows[i].Cells[MinFre.Index].Value)))) > MinFreq)
+                    if ((UInt64)(Math.Ceiling((Convert.ToDouble(OutputDataGridView.Rows[i].Cells[MinFre.Index].Value)))) > MinimalFreq)
                     {
-                        MinFreq = (UInt64)(Math.Ceiling(Convert.ToDouble(OutputDataGridView.Rows[i].Cells[MinFre.Index].Value)));
+                        MinimalFreq = (UInt64)(Math.Ceiling(Convert.ToDouble(OutputDataGridView.Rows[i].Cells[MinFre.Index].Value)));
                     }
                 }
             }
-            this.MinFreq.Text = (Convert.ToString(MinFreq));
+            MinFreq.Text = (Convert.ToString(MinimalFreq));
             // SimFreqtextBox is overwritten with MinFreq here, so any manual or command-line
             // frequency has to be set after this method runs.
-            SimFreqtextBox.Text = (Convert.ToString(MinFreq));
+            SimFreqtextBox.Text = (Convert.ToString(MinimalFreq));
             // brojac counts every slot read, bubbles included, across all windows. It is never
             // reset between windows.
             SimulationTiks.Text = (Convert.ToString(brojac));
