@@ -480,7 +480,7 @@ namespace TaskSimulator
             // truncates it: 200 MHz gives 5000, and 300 MHz gives 3333.
             UInt32 SimPeriod = (1000000) / Convert.ToUInt32(SimFreqtextBox.Text);
             Int64 local;
-            byte lokal = 0x00;
+            byte deadlineErrors = 0x00;
             for (int i = 0; i < OutputDataGridView.Rows.Count - 1; i++)
             {
                 if (Convert.ToInt32(OutputDataGridView.Rows[i].Cells[InInter.Index].Value) == (0x01))
@@ -535,13 +535,13 @@ namespace TaskSimulator
                 {
                     if (Convert.ToInt32(OutputDataGridView.Rows[i].Cells[DeadDiffTime.Index].Value) < (0x00))
                     {
-                        lokal++;
+                        deadlineErrors++;
                     }
                 }
             }
             // Any single row with negative slack switches the label to the error text. The command
             // line matches these exact strings.
-            if (lokal == (0x00))
+            if (deadlineErrors == (0x00))
             {
                 DeadLineErr.Text = ("No Deadlines Errors");
             }
@@ -563,8 +563,8 @@ namespace TaskSimulator
                 tabela_br[i] = 0;
             }
             StreamReader reader = new StreamReader(ill_file_path);
-            int test = Convert.ToInt32(reader.ReadLine());
-            for (int i = 0; i < test; i++)
+            int slotCount = Convert.ToInt32(reader.ReadLine());
+            for (int i = 0; i < slotCount; i++)
             {
                 čita_th_id = Convert.ToByte(reader.ReadLine());
                 for (int j = 0; j < OutputDataGridView.Rows.Count - 1; j++)
@@ -635,8 +635,8 @@ namespace TaskSimulator
             }
             StreamReader reader = new StreamReader(ill_file_path);
             line = reader.ReadLine();
-            int test = Convert.ToInt32(line);
-            for (i = 0; i < test; i++)
+            int slotCount = Convert.ToInt32(line);
+            for (i = 0; i < slotCount; i++)
             {
                 line = reader.ReadLine();
                 čita_th_id = Convert.ToByte(line);
