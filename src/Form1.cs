@@ -520,12 +520,8 @@ namespace TaskSimulator
                 {
                     // TF is Ci per µs of execution time: Ci*1000 divided by the time in ns. For
                     // example, Ci=40 over 95 ns gives about 421.
-                    double local_first = (Convert.ToDouble(OutputDataGridView.Rows[i].Cells[Cii.Index].Value) * 1000);
-                    double local_second = local_first / Convert.ToDouble(OutputDataGridView.Rows[i].Cells[MaxExeTime.Index].Value);
-                    OutputDataGridView.Rows[i].Cells[MaxTF.Index].Value = local_second;
-                    local_first = (Convert.ToDouble(OutputDataGridView.Rows[i].Cells[Cii.Index].Value) * 1000);
-                    local_second = local_first / Convert.ToDouble(OutputDataGridView.Rows[i].Cells[MinExeTime.Index].Value);
-                    OutputDataGridView.Rows[i].Cells[MinTF.Index].Value = local_second;
+                    OutputDataGridView.Rows[i].Cells[MaxTF.Index].Value = (Convert.ToDouble(OutputDataGridView.Rows[i].Cells[Cii.Index].Value) * 1000) / Convert.ToDouble(OutputDataGridView.Rows[i].Cells[MaxExeTime.Index].Value);
+                    OutputDataGridView.Rows[i].Cells[MinTF.Index].Value = (Convert.ToDouble(OutputDataGridView.Rows[i].Cells[Cii.Index].Value) * 1000) / Convert.ToDouble(OutputDataGridView.Rows[i].Cells[MinExeTime.Index].Value);
                 }
             }
 
